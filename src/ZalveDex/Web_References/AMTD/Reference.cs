@@ -1518,4 +1518,2801 @@ namespace Amazon.WebServices.MechanicalTurk.Domain {
             }
         }
     }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Request {
+        
+        private string isValidField;
+        
+        private ErrorsError[] errorsField;
+        
+        public string IsValid {
+            get {
+                return this.isValidField;
+            }
+            set {
+                this.isValidField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Error", IsNullable=false)]
+        public ErrorsError[] Errors {
+            get {
+                return this.errorsField;
+            }
+            set {
+                this.errorsField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ErrorsError {
+        
+        private string codeField;
+        
+        private string messageField;
+        
+        public string Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+        
+        public string Message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class OperationRequest {
+        
+        private string requestIdField;
+        
+        public string RequestId {
+            get {
+                return this.requestIdField;
+            }
+            set {
+                this.requestIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Price {
+        
+        private decimal amountField;
+        
+        private string currencyCodeField;
+        
+        private string formattedPriceField;
+        
+        public decimal Amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+        
+        public string CurrencyCode {
+            get {
+                return this.currencyCodeField;
+            }
+            set {
+                this.currencyCodeField = value;
+            }
+        }
+        
+        public string FormattedPrice {
+            get {
+                return this.formattedPriceField;
+            }
+            set {
+                this.formattedPriceField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Locale {
+        
+        private string countryField;
+        
+        public string Country {
+            get {
+                return this.countryField;
+            }
+            set {
+                this.countryField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class QualificationRequirement {
+        
+        private string qualificationTypeIdField;
+        
+        private Comparator comparatorField;
+        
+        private int integerValueField;
+        
+        private Locale localeValueField;
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public Comparator Comparator {
+            get {
+                return this.comparatorField;
+            }
+            set {
+                this.comparatorField = value;
+            }
+        }
+        
+        public int IntegerValue {
+            get {
+                return this.integerValueField;
+            }
+            set {
+                this.integerValueField = value;
+            }
+        }
+        
+        public Locale LocaleValue {
+            get {
+                return this.localeValueField;
+            }
+            set {
+                this.localeValueField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    public enum Comparator {
+        
+        LessThan,
+        
+        LessThanOrEqualTo,
+        
+        GreaterThan,
+        
+        GreaterThanOrEqualTo,
+        
+        EqualTo,
+        
+        NotEqualTo,
+        
+        Exists,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    public enum HITStatus {
+        
+        Assignable,
+        
+        Unassignable,
+        
+        Reviewable,
+        
+        Reviewing,
+        
+        Disposed,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    public enum HITReviewStatus {
+        
+        NotReviewed,
+        
+        MarkedForReview,
+        
+        ReviewedAppropriate,
+        
+        ReviewedInappropriate,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    public enum AssignmentStatus {
+        
+        Submitted,
+        
+        Approved,
+        
+        Rejected,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    public enum QualificationStatus {
+        
+        Granted,
+        
+        Revoked,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    public enum QualificationTypeStatus {
+        
+        Active,
+        
+        Inactive,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    public enum HelpRequestHelpType {
+        
+        Operation,
+        
+        ResponseGroup,
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class QualificationType {
+        
+        private Request requestField;
+        
+        private string qualificationTypeIdField;
+        
+        private System.DateTime creationTimeField;
+        
+        private bool creationTimeFieldSpecified;
+        
+        private string nameField;
+        
+        private string descriptionField;
+        
+        private string keywordsField;
+        
+        private QualificationTypeStatus qualificationTypeStatusField;
+        
+        private bool autoGrantedField;
+        
+        private bool autoGrantedFieldSpecified;
+        
+        private int autoGrantedValueField;
+        
+        private bool autoGrantedValueFieldSpecified;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public System.DateTime CreationTime {
+            get {
+                return this.creationTimeField;
+            }
+            set {
+                this.creationTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CreationTimeSpecified {
+            get {
+                return this.creationTimeFieldSpecified;
+            }
+            set {
+                this.creationTimeFieldSpecified = value;
+            }
+        }
+        
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public string Keywords {
+            get {
+                return this.keywordsField;
+            }
+            set {
+                this.keywordsField = value;
+            }
+        }
+        
+        public QualificationTypeStatus QualificationTypeStatus {
+            get {
+                return this.qualificationTypeStatusField;
+            }
+            set {
+                this.qualificationTypeStatusField = value;
+            }
+        }
+        
+        public bool AutoGranted {
+            get {
+                return this.autoGrantedField;
+            }
+            set {
+                this.autoGrantedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AutoGrantedSpecified {
+            get {
+                return this.autoGrantedFieldSpecified;
+            }
+            set {
+                this.autoGrantedFieldSpecified = value;
+            }
+        }
+        
+        public int AutoGrantedValue {
+            get {
+                return this.autoGrantedValueField;
+            }
+            set {
+                this.autoGrantedValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AutoGrantedValueSpecified {
+            get {
+                return this.autoGrantedValueFieldSpecified;
+            }
+            set {
+                this.autoGrantedValueFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class QualificationRequest {
+        
+        private string qualificationRequestIdField;
+        
+        private string qualificationTypeIdField;
+        
+        private string subjectIdField;
+        
+        private System.DateTime submitTimeField;
+        
+        private bool submitTimeFieldSpecified;
+        
+        public string QualificationRequestId {
+            get {
+                return this.qualificationRequestIdField;
+            }
+            set {
+                this.qualificationRequestIdField = value;
+            }
+        }
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public string SubjectId {
+            get {
+                return this.subjectIdField;
+            }
+            set {
+                this.subjectIdField = value;
+            }
+        }
+        
+        public System.DateTime SubmitTime {
+            get {
+                return this.submitTimeField;
+            }
+            set {
+                this.submitTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SubmitTimeSpecified {
+            get {
+                return this.submitTimeFieldSpecified;
+            }
+            set {
+                this.submitTimeFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class NotificationSpecification {
+        
+        private string destinationField;
+        
+        private string transportField;
+        
+        private string[] eventTypeField;
+        
+        public string Destination {
+            get {
+                return this.destinationField;
+            }
+            set {
+                this.destinationField = value;
+            }
+        }
+        
+        public string Transport {
+            get {
+                return this.transportField;
+            }
+            set {
+                this.transportField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("EventType")]
+        public string[] EventType {
+            get {
+                return this.eventTypeField;
+            }
+            set {
+                this.eventTypeField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DataPoint {
+        
+        private System.DateTime dateField;
+        
+        private bool dateFieldSpecified;
+        
+        private double doubleValueField;
+        
+        private bool doubleValueFieldSpecified;
+        
+        public System.DateTime Date {
+            get {
+                return this.dateField;
+            }
+            set {
+                this.dateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DateSpecified {
+            get {
+                return this.dateFieldSpecified;
+            }
+            set {
+                this.dateFieldSpecified = value;
+            }
+        }
+        
+        public double DoubleValue {
+            get {
+                return this.doubleValueField;
+            }
+            set {
+                this.doubleValueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DoubleValueSpecified {
+            get {
+                return this.doubleValueFieldSpecified;
+            }
+            set {
+                this.doubleValueFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetHITTypeNotificationResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendTestEventNotificationResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DisposeHITResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DisableHITResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RevokeQualificationResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RejectQualificationRequestResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateQualificationScoreResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class NotifyWorkersResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetWorkerAcceptLimitResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BlockWorkerResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UnblockWorkerResult {
+        
+        private Request requestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RegisterHITTypeResult {
+        
+        private Request requestField;
+        
+        private string hITTypeIdField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+        
+        public string HITTypeId {
+            get {
+                return this.hITTypeIdField;
+            }
+            set {
+                this.hITTypeIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetReviewableHITsResult {
+        
+        private Request requestField;
+        
+        private int pageNumberField;
+        
+        private bool pageNumberFieldSpecified;
+        
+        private int numResultsField;
+        
+        private bool numResultsFieldSpecified;
+        
+        private int totalNumResultsField;
+        
+        private bool totalNumResultsFieldSpecified;
+        
+        private HIT[] hITField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PageNumberSpecified {
+            get {
+                return this.pageNumberFieldSpecified;
+            }
+            set {
+                this.pageNumberFieldSpecified = value;
+            }
+        }
+        
+        public int NumResults {
+            get {
+                return this.numResultsField;
+            }
+            set {
+                this.numResultsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumResultsSpecified {
+            get {
+                return this.numResultsFieldSpecified;
+            }
+            set {
+                this.numResultsFieldSpecified = value;
+            }
+        }
+        
+        public int TotalNumResults {
+            get {
+                return this.totalNumResultsField;
+            }
+            set {
+                this.totalNumResultsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalNumResultsSpecified {
+            get {
+                return this.totalNumResultsFieldSpecified;
+            }
+            set {
+                this.totalNumResultsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("HIT")]
+        public HIT[] HIT {
+            get {
+                return this.hITField;
+            }
+            set {
+                this.hITField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetQualificationRequestsResult {
+        
+        private Request requestField;
+        
+        private int pageNumberField;
+        
+        private bool pageNumberFieldSpecified;
+        
+        private int numResultsField;
+        
+        private bool numResultsFieldSpecified;
+        
+        private int totalNumResultsField;
+        
+        private bool totalNumResultsFieldSpecified;
+        
+        private QualificationRequest[] qualificationRequestField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PageNumberSpecified {
+            get {
+                return this.pageNumberFieldSpecified;
+            }
+            set {
+                this.pageNumberFieldSpecified = value;
+            }
+        }
+        
+        public int NumResults {
+            get {
+                return this.numResultsField;
+            }
+            set {
+                this.numResultsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumResultsSpecified {
+            get {
+                return this.numResultsFieldSpecified;
+            }
+            set {
+                this.numResultsFieldSpecified = value;
+            }
+        }
+        
+        public int TotalNumResults {
+            get {
+                return this.totalNumResultsField;
+            }
+            set {
+                this.totalNumResultsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalNumResultsSpecified {
+            get {
+                return this.totalNumResultsFieldSpecified;
+            }
+            set {
+                this.totalNumResultsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("QualificationRequest")]
+        public QualificationRequest[] QualificationRequest {
+            get {
+                return this.qualificationRequestField;
+            }
+            set {
+                this.qualificationRequestField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SearchQualificationTypesResult {
+        
+        private Request requestField;
+        
+        private int pageNumberField;
+        
+        private bool pageNumberFieldSpecified;
+        
+        private int numResultsField;
+        
+        private bool numResultsFieldSpecified;
+        
+        private int totalNumResultsField;
+        
+        private bool totalNumResultsFieldSpecified;
+        
+        private QualificationType[] qualificationTypeField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PageNumberSpecified {
+            get {
+                return this.pageNumberFieldSpecified;
+            }
+            set {
+                this.pageNumberFieldSpecified = value;
+            }
+        }
+        
+        public int NumResults {
+            get {
+                return this.numResultsField;
+            }
+            set {
+                this.numResultsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NumResultsSpecified {
+            get {
+                return this.numResultsFieldSpecified;
+            }
+            set {
+                this.numResultsFieldSpecified = value;
+            }
+        }
+        
+        public int TotalNumResults {
+            get {
+                return this.totalNumResultsField;
+            }
+            set {
+                this.totalNumResultsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TotalNumResultsSpecified {
+            get {
+                return this.totalNumResultsFieldSpecified;
+            }
+            set {
+                this.totalNumResultsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("QualificationType")]
+        public QualificationType[] QualificationType {
+            get {
+                return this.qualificationTypeField;
+            }
+            set {
+                this.qualificationTypeField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetRequesterStatisticResult {
+        
+        private Request requestField;
+        
+        private string statisticField;
+        
+        private string timePeriodField;
+        
+        private DataPoint[] dataPointField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+        
+        public string Statistic {
+            get {
+                return this.statisticField;
+            }
+            set {
+                this.statisticField = value;
+            }
+        }
+        
+        public string TimePeriod {
+            get {
+                return this.timePeriodField;
+            }
+            set {
+                this.timePeriodField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("DataPoint")]
+        public DataPoint[] DataPoint {
+            get {
+                return this.dataPointField;
+            }
+            set {
+                this.dataPointField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAccountBalanceResult {
+        
+        private Request requestField;
+        
+        private Price availableBalanceField;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+        
+        public Price AvailableBalance {
+            get {
+                return this.availableBalanceField;
+            }
+            set {
+                this.availableBalanceField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetWorkerAcceptLimitResult {
+        
+        private Request requestField;
+        
+        private string workerIdField;
+        
+        private int limitField;
+        
+        private bool limitFieldSpecified;
+        
+        public Request Request {
+            get {
+                return this.requestField;
+            }
+            set {
+                this.requestField = value;
+            }
+        }
+        
+        public string WorkerId {
+            get {
+                return this.workerIdField;
+            }
+            set {
+                this.workerIdField = value;
+            }
+        }
+        
+        public int Limit {
+            get {
+                return this.limitField;
+            }
+            set {
+                this.limitField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LimitSpecified {
+            get {
+                return this.limitFieldSpecified;
+            }
+            set {
+                this.limitFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateHITRequest {
+        
+        private string hITTypeIdField;
+        
+        private string titleField;
+        
+        private string descriptionField;
+        
+        private string questionField;
+        
+        private string keywordsField;
+        
+        private Price rewardField;
+        
+        private int maxAssignmentsField;
+        
+        private long lifetimeInSecondsField;
+        
+        private long assignmentDurationInSecondsField;
+        
+        private long autoApprovalDelayInSecondsField;
+        
+        private string requesterAnnotationField;
+        
+        private QualificationRequirement[] qualificationRequirementField;
+        
+        public string HITTypeId {
+            get {
+                return this.hITTypeIdField;
+            }
+            set {
+                this.hITTypeIdField = value;
+            }
+        }
+        
+        public string Title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
+            }
+        }
+        
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public string Question {
+            get {
+                return this.questionField;
+            }
+            set {
+                this.questionField = value;
+            }
+        }
+        
+        public string Keywords {
+            get {
+                return this.keywordsField;
+            }
+            set {
+                this.keywordsField = value;
+            }
+        }
+        
+        public Price Reward {
+            get {
+                return this.rewardField;
+            }
+            set {
+                this.rewardField = value;
+            }
+        }
+        
+        public int MaxAssignments {
+            get {
+                return this.maxAssignmentsField;
+            }
+            set {
+                this.maxAssignmentsField = value;
+            }
+        }
+        
+        public long LifetimeInSeconds {
+            get {
+                return this.lifetimeInSecondsField;
+            }
+            set {
+                this.lifetimeInSecondsField = value;
+            }
+        }
+        
+        public long AssignmentDurationInSeconds {
+            get {
+                return this.assignmentDurationInSecondsField;
+            }
+            set {
+                this.assignmentDurationInSecondsField = value;
+            }
+        }
+        
+        public long AutoApprovalDelayInSeconds {
+            get {
+                return this.autoApprovalDelayInSecondsField;
+            }
+            set {
+                this.autoApprovalDelayInSecondsField = value;
+            }
+        }
+        
+        public string RequesterAnnotation {
+            get {
+                return this.requesterAnnotationField;
+            }
+            set {
+                this.requesterAnnotationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("QualificationRequirement")]
+        public QualificationRequirement[] QualificationRequirement {
+            get {
+                return this.qualificationRequirementField;
+            }
+            set {
+                this.qualificationRequirementField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RegisterHITTypeRequest {
+        
+        private string titleField;
+        
+        private string descriptionField;
+        
+        private string keywordsField;
+        
+        private Price rewardField;
+        
+        private long assignmentDurationInSecondsField;
+        
+        private long autoApprovalDelayInSecondsField;
+        
+        private QualificationRequirement[] qualificationRequirementField;
+        
+        public string Title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
+            }
+        }
+        
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public string Keywords {
+            get {
+                return this.keywordsField;
+            }
+            set {
+                this.keywordsField = value;
+            }
+        }
+        
+        public Price Reward {
+            get {
+                return this.rewardField;
+            }
+            set {
+                this.rewardField = value;
+            }
+        }
+        
+        public long AssignmentDurationInSeconds {
+            get {
+                return this.assignmentDurationInSecondsField;
+            }
+            set {
+                this.assignmentDurationInSecondsField = value;
+            }
+        }
+        
+        public long AutoApprovalDelayInSeconds {
+            get {
+                return this.autoApprovalDelayInSecondsField;
+            }
+            set {
+                this.autoApprovalDelayInSecondsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("QualificationRequirement")]
+        public QualificationRequirement[] QualificationRequirement {
+            get {
+                return this.qualificationRequirementField;
+            }
+            set {
+                this.qualificationRequirementField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetHITTypeNotificationRequest {
+        
+        private string hITTypeIdField;
+        
+        private NotificationSpecification notificationField;
+        
+        private bool activeField;
+        
+        public string HITTypeId {
+            get {
+                return this.hITTypeIdField;
+            }
+            set {
+                this.hITTypeIdField = value;
+            }
+        }
+        
+        public NotificationSpecification Notification {
+            get {
+                return this.notificationField;
+            }
+            set {
+                this.notificationField = value;
+            }
+        }
+        
+        public bool Active {
+            get {
+                return this.activeField;
+            }
+            set {
+                this.activeField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SendTestEventNotificationRequest {
+        
+        private NotificationSpecification notificationField;
+        
+        private string testEventTypeField;
+        
+        public NotificationSpecification Notification {
+            get {
+                return this.notificationField;
+            }
+            set {
+                this.notificationField = value;
+            }
+        }
+        
+        public string TestEventType {
+            get {
+                return this.testEventTypeField;
+            }
+            set {
+                this.testEventTypeField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DisposeHITRequest {
+        
+        private string hITIdField;
+        
+        public string HITId {
+            get {
+                return this.hITIdField;
+            }
+            set {
+                this.hITIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class DisableHITRequest {
+        
+        private string hITIdField;
+        
+        public string HITId {
+            get {
+                return this.hITIdField;
+            }
+            set {
+                this.hITIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetHITRequest {
+        
+        private string hITIdField;
+        
+        public string HITId {
+            get {
+                return this.hITIdField;
+            }
+            set {
+                this.hITIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetReviewableHITsRequest {
+        
+        private string hITTypeIdField;
+        
+        private int pageSizeField;
+        
+        private int pageNumberField;
+        
+        public string HITTypeId {
+            get {
+                return this.hITTypeIdField;
+            }
+            set {
+                this.hITTypeIdField = value;
+            }
+        }
+        
+        public int PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetHITsForQualificationTypeRequest {
+        
+        private string qualificationTypeIdField;
+        
+        private int pageSizeField;
+        
+        private int pageNumberField;
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public int PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetQualificationsForQualificationTypeRequest {
+        
+        private string qualificationTypeIdField;
+        
+        private QualificationStatus statusField;
+        
+        private int pageSizeField;
+        
+        private int pageNumberField;
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public QualificationStatus Status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        public int PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetHITAsReviewingRequest {
+        
+        private string hITIdField;
+        
+        private bool revertField;
+        
+        public string HITId {
+            get {
+                return this.hITIdField;
+            }
+            set {
+                this.hITIdField = value;
+            }
+        }
+        
+        public bool Revert {
+            get {
+                return this.revertField;
+            }
+            set {
+                this.revertField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ExtendHITRequest {
+        
+        private string hITIdField;
+        
+        private int maxAssignmentsIncrementField;
+        
+        private long expirationIncrementInSecondsField;
+        
+        public string HITId {
+            get {
+                return this.hITIdField;
+            }
+            set {
+                this.hITIdField = value;
+            }
+        }
+        
+        public int MaxAssignmentsIncrement {
+            get {
+                return this.maxAssignmentsIncrementField;
+            }
+            set {
+                this.maxAssignmentsIncrementField = value;
+            }
+        }
+        
+        public long ExpirationIncrementInSeconds {
+            get {
+                return this.expirationIncrementInSecondsField;
+            }
+            set {
+                this.expirationIncrementInSecondsField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ForceExpireHITRequest {
+        
+        private string hITIdField;
+        
+        public string HITId {
+            get {
+                return this.hITIdField;
+            }
+            set {
+                this.hITIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ApproveAssignmentRequest {
+        
+        private string assignmentIdField;
+        
+        private string requesterFeedbackField;
+        
+        public string AssignmentId {
+            get {
+                return this.assignmentIdField;
+            }
+            set {
+                this.assignmentIdField = value;
+            }
+        }
+        
+        public string RequesterFeedback {
+            get {
+                return this.requesterFeedbackField;
+            }
+            set {
+                this.requesterFeedbackField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RejectAssignmentRequest {
+        
+        private string assignmentIdField;
+        
+        private string requesterFeedbackField;
+        
+        public string AssignmentId {
+            get {
+                return this.assignmentIdField;
+            }
+            set {
+                this.assignmentIdField = value;
+            }
+        }
+        
+        public string RequesterFeedback {
+            get {
+                return this.requesterFeedbackField;
+            }
+            set {
+                this.requesterFeedbackField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAssignmentsForHITRequest {
+        
+        private string hITIdField;
+        
+        private AssignmentStatus[] assignmentStatusField;
+        
+        private int pageSizeField;
+        
+        private int pageNumberField;
+        
+        public string HITId {
+            get {
+                return this.hITIdField;
+            }
+            set {
+                this.hITIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("AssignmentStatus")]
+        public AssignmentStatus[] AssignmentStatus {
+            get {
+                return this.assignmentStatusField;
+            }
+            set {
+                this.assignmentStatusField = value;
+            }
+        }
+        
+        public int PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetFileUploadURLRequest {
+        
+        private string assignmentIdField;
+        
+        private string questionIdentifierField;
+        
+        public string AssignmentId {
+            get {
+                return this.assignmentIdField;
+            }
+            set {
+                this.assignmentIdField = value;
+            }
+        }
+        
+        public string QuestionIdentifier {
+            get {
+                return this.questionIdentifierField;
+            }
+            set {
+                this.questionIdentifierField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SearchHITsRequest {
+        
+        private int pageSizeField;
+        
+        private int pageNumberField;
+        
+        public int PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrantBonusRequest {
+        
+        private string workerIdField;
+        
+        private string assignmentIdField;
+        
+        private Price bonusAmountField;
+        
+        private string reasonField;
+        
+        public string WorkerId {
+            get {
+                return this.workerIdField;
+            }
+            set {
+                this.workerIdField = value;
+            }
+        }
+        
+        public string AssignmentId {
+            get {
+                return this.assignmentIdField;
+            }
+            set {
+                this.assignmentIdField = value;
+            }
+        }
+        
+        public Price BonusAmount {
+            get {
+                return this.bonusAmountField;
+            }
+            set {
+                this.bonusAmountField = value;
+            }
+        }
+        
+        public string Reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetBonusPaymentsRequest {
+        
+        private string hITIdField;
+        
+        private string assignmentIdField;
+        
+        private int pageSizeField;
+        
+        private int pageNumberField;
+        
+        public string HITId {
+            get {
+                return this.hITIdField;
+            }
+            set {
+                this.hITIdField = value;
+            }
+        }
+        
+        public string AssignmentId {
+            get {
+                return this.assignmentIdField;
+            }
+            set {
+                this.assignmentIdField = value;
+            }
+        }
+        
+        public int PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ChangeHITTypeOfHITRequest {
+        
+        private string hITIdField;
+        
+        private string hITTypeIdField;
+        
+        public string HITId {
+            get {
+                return this.hITIdField;
+            }
+            set {
+                this.hITIdField = value;
+            }
+        }
+        
+        public string HITTypeId {
+            get {
+                return this.hITTypeIdField;
+            }
+            set {
+                this.hITTypeIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CreateQualificationTypeRequest {
+        
+        private string nameField;
+        
+        private string descriptionField;
+        
+        private string keywordsField;
+        
+        private QualificationTypeStatus qualificationTypeStatusField;
+        
+        private bool autoGrantedField;
+        
+        private int autoGrantedValueField;
+        
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public string Keywords {
+            get {
+                return this.keywordsField;
+            }
+            set {
+                this.keywordsField = value;
+            }
+        }
+        
+        public QualificationTypeStatus QualificationTypeStatus {
+            get {
+                return this.qualificationTypeStatusField;
+            }
+            set {
+                this.qualificationTypeStatusField = value;
+            }
+        }
+        
+        public bool AutoGranted {
+            get {
+                return this.autoGrantedField;
+            }
+            set {
+                this.autoGrantedField = value;
+            }
+        }
+        
+        public int AutoGrantedValue {
+            get {
+                return this.autoGrantedValueField;
+            }
+            set {
+                this.autoGrantedValueField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrantQualificationRequest {
+        
+        private string qualificationRequestIdField;
+        
+        private int integerValueField;
+        
+        public string QualificationRequestId {
+            get {
+                return this.qualificationRequestIdField;
+            }
+            set {
+                this.qualificationRequestIdField = value;
+            }
+        }
+        
+        public int IntegerValue {
+            get {
+                return this.integerValueField;
+            }
+            set {
+                this.integerValueField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AssignQualificationRequest {
+        
+        private string qualificationTypeIdField;
+        
+        private string workerIdField;
+        
+        private int integerValueField;
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public string WorkerId {
+            get {
+                return this.workerIdField;
+            }
+            set {
+                this.workerIdField = value;
+            }
+        }
+        
+        public int IntegerValue {
+            get {
+                return this.integerValueField;
+            }
+            set {
+                this.integerValueField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RevokeQualificationRequest {
+        
+        private string subjectIdField;
+        
+        private string qualificationTypeIdField;
+        
+        private string reasonField;
+        
+        public string SubjectId {
+            get {
+                return this.subjectIdField;
+            }
+            set {
+                this.subjectIdField = value;
+            }
+        }
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public string Reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetQualificationTypeRequest {
+        
+        private string qualificationTypeIdField;
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetQualificationRequestsRequest {
+        
+        private string qualificationTypeIdField;
+        
+        private int pageSizeField;
+        
+        private int pageNumberField;
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public int PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class RejectQualificationRequestRequest {
+        
+        private string qualificationRequestIdField;
+        
+        private string reasonField;
+        
+        public string QualificationRequestId {
+            get {
+                return this.qualificationRequestIdField;
+            }
+            set {
+                this.qualificationRequestIdField = value;
+            }
+        }
+        
+        public string Reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateQualificationTypeRequest {
+        
+        private string qualificationTypeIdField;
+        
+        private string descriptionField;
+        
+        private QualificationTypeStatus qualificationTypeStatusField;
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public string Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        public QualificationTypeStatus QualificationTypeStatus {
+            get {
+                return this.qualificationTypeStatusField;
+            }
+            set {
+                this.qualificationTypeStatusField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SearchQualificationTypesRequest {
+        
+        private string queryField;
+        
+        private int pageSizeField;
+        
+        private int pageNumberField;
+        
+        public string Query {
+            get {
+                return this.queryField;
+            }
+            set {
+                this.queryField = value;
+            }
+        }
+        
+        public int PageSize {
+            get {
+                return this.pageSizeField;
+            }
+            set {
+                this.pageSizeField = value;
+            }
+        }
+        
+        public int PageNumber {
+            get {
+                return this.pageNumberField;
+            }
+            set {
+                this.pageNumberField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetQualificationScoreRequest {
+        
+        private string qualificationTypeIdField;
+        
+        private string subjectIdField;
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public string SubjectId {
+            get {
+                return this.subjectIdField;
+            }
+            set {
+                this.subjectIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateQualificationScoreRequest {
+        
+        private string qualificationTypeIdField;
+        
+        private string subjectIdField;
+        
+        private int integerValueField;
+        
+        public string QualificationTypeId {
+            get {
+                return this.qualificationTypeIdField;
+            }
+            set {
+                this.qualificationTypeIdField = value;
+            }
+        }
+        
+        public string SubjectId {
+            get {
+                return this.subjectIdField;
+            }
+            set {
+                this.subjectIdField = value;
+            }
+        }
+        
+        public int IntegerValue {
+            get {
+                return this.integerValueField;
+            }
+            set {
+                this.integerValueField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetRequesterStatisticRequest {
+        
+        private string statisticField;
+        
+        private string timePeriodField;
+        
+        public string Statistic {
+            get {
+                return this.statisticField;
+            }
+            set {
+                this.statisticField = value;
+            }
+        }
+        
+        public string TimePeriod {
+            get {
+                return this.timePeriodField;
+            }
+            set {
+                this.timePeriodField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class NotifyWorkersRequest {
+        
+        private string subjectField;
+        
+        private string messageTextField;
+        
+        private string[] workerIdField;
+        
+        public string Subject {
+            get {
+                return this.subjectField;
+            }
+            set {
+                this.subjectField = value;
+            }
+        }
+        
+        public string MessageText {
+            get {
+                return this.messageTextField;
+            }
+            set {
+                this.messageTextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("WorkerId")]
+        public string[] WorkerId {
+            get {
+                return this.workerIdField;
+            }
+            set {
+                this.workerIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAccountBalanceRequest {
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SetWorkerAcceptLimitRequest {
+        
+        private string workerIdField;
+        
+        private int limitField;
+        
+        public string WorkerId {
+            get {
+                return this.workerIdField;
+            }
+            set {
+                this.workerIdField = value;
+            }
+        }
+        
+        public int Limit {
+            get {
+                return this.limitField;
+            }
+            set {
+                this.limitField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetWorkerAcceptLimitRequest {
+        
+        private string workerIdField;
+        
+        public string WorkerId {
+            get {
+                return this.workerIdField;
+            }
+            set {
+                this.workerIdField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class BlockWorkerRequest {
+        
+        private string workerIdField;
+        
+        private string reasonField;
+        
+        public string WorkerId {
+            get {
+                return this.workerIdField;
+            }
+            set {
+                this.workerIdField = value;
+            }
+        }
+        
+        public string Reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UnblockWorkerRequest {
+        
+        private string workerIdField;
+        
+        private string reasonField;
+        
+        public string WorkerId {
+            get {
+                return this.workerIdField;
+            }
+            set {
+                this.workerIdField = value;
+            }
+        }
+        
+        public string Reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+    }
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class HelpRequest {
+        
+        private string[] aboutField;
+        
+        private HelpRequestHelpType helpTypeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("About")]
+        public string[] About {
+            get {
+                return this.aboutField;
+            }
+            set {
+                this.aboutField = value;
+            }
+        }
+        
+        public HelpRequestHelpType HelpType {
+            get {
+                return this.helpTypeField;
+            }
+            set {
+                this.helpTypeField = value;
+            }
+        }
+    }
 }

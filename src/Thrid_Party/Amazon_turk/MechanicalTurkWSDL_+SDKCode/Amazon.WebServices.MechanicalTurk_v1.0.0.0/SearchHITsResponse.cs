@@ -1,0 +1,34 @@
+namespace Amazon.WebServices.MechanicalTurk.Domain {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://requester.mturk.amazonaws.com/doc/2007-06-21")]
+    public class SearchHITsResponse {
+        
+        private OperationRequest operationRequestField;
+        
+        private SearchHITsResult[] searchHITsResultField;
+
+        public OperationRequest OperationRequest {
+            get {
+                return this.operationRequestField;
+            }
+            set {
+                this.operationRequestField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SearchHITsResult")]
+        public SearchHITsResult[] SearchHITsResult {
+            get {
+                return this.searchHITsResultField;
+            }
+            set {
+                this.searchHITsResultField = value;
+            }
+        }
+    }
+}
