@@ -1826,6 +1826,8 @@ namespace Amazon.WebServices.MechanicalTurk.Domain {
         
         private QualificationTypeStatus qualificationTypeStatusField;
         
+        private bool qualificationTypeStatusFieldSpecified;
+        
         private bool autoGrantedField;
         
         private bool autoGrantedFieldSpecified;
@@ -1904,6 +1906,16 @@ namespace Amazon.WebServices.MechanicalTurk.Domain {
             }
             set {
                 this.qualificationTypeStatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool QualificationTypeStatusSpecified {
+            get {
+                return this.qualificationTypeStatusFieldSpecified;
+            }
+            set {
+                this.qualificationTypeStatusFieldSpecified = value;
             }
         }
         
