@@ -24,7 +24,7 @@ namespace Example {
             SearchHITsResult found = service.SearchHITs(new SearchHITs { Request = new[] { new SearchHITsRequest { PageSize = 10, PageNumber = 1 } } }).SearchHITsResult[0];
             Console.WriteLine("SearchHITs: " + found.TotalNumResults + " HITs");
             foreach (HIT each in found.HIT) {
-                Console.WriteLine("  " + each.HITId + " " + each.HITStatus + " " + each.NumberOfAssignmentsAvailable + " of " + each.MaxAssignments + " assignments available, expires " + each.Expiration.ToString("u"));
+                Console.WriteLine("  " + each.HITId + " " + each.HITStatus + " " + each.NumberOfAssignmentsAvailable + " of " + each.MaxAssignments + " assignments available, expires " + each.Expiration.ToUniversalTime().ToString("u"));
             }
             Price balance = service.GetAccountBalance(new GetAccountBalance { Request = new[] { new GetAccountBalanceRequest() } }).GetAccountBalanceResult[0].AvailableBalance;
             Console.WriteLine("Account balance " + balance.FormattedPrice);

@@ -31,7 +31,7 @@ namespace MechanicalTurk.Tests {
             Assert.Equal(2m, hit.Reward.Amount);
             Assert.Equal(1, hit.MaxAssignments);
             Assert.Equal(HITStatus.Assignable, hit.HITStatus);
-            Assert.InRange(hit.Expiration, DateTime.UtcNow.AddSeconds(50), DateTime.UtcNow.AddSeconds(60));
+            Assert.InRange(hit.Expiration.ToUniversalTime(), DateTime.UtcNow.AddSeconds(50), DateTime.UtcNow.AddSeconds(60));
             request.LifetimeInSeconds = 0;
             Refused(Client.CreateHIT(new CreateHIT { Request = new[] { request } }).HIT[0], "AWS.ParameterOutOfRange");
         }
