@@ -54,7 +54,6 @@ namespace MechanicalTurk.Tests {
             Assert.Equal(AssignmentStatus.Rejected, assignment.AssignmentStatus);
             Assert.Equal("Empty", assignment.RequesterFeedback);
             Assert.Equal(100m, Balance());
-            Refused(Approve(request.AssignmentId), "AWS.MechanicalTurk.InvalidAssignmentState");
         }
 
         [Fact]

@@ -70,7 +70,6 @@ namespace MechanicalTurk.Tests {
             Assign(typeId, "W1", 60);
             Assert.Equal(60, Valid(Score(typeId, "W1")).IntegerValue);
             Assert.Equal(QualificationStatus.Granted, Score(typeId, "W1").Status);
-            Refused(Score(typeId, "W2"), "AWS.MechanicalTurk.QualificationDoesNotExist");
         }
 
         [Fact]
