@@ -1,4 +1,5 @@
 namespace MechanicalTurk.Tests {
+    using System;
     using System.Linq;
     using Amazon.WebServices.MechanicalTurk.Domain;
     using MechanicalTurkStub;
@@ -91,6 +92,7 @@ namespace MechanicalTurk.Tests {
         public void GetAccountBalanceAnswersTheStartingBalance() {
             Price balance = Valid(Client.GetAccountBalance(new GetAccountBalance { Request = new[] { new GetAccountBalanceRequest() } }).GetAccountBalanceResult[0]).AvailableBalance;
             Assert.Equal("$100.00", balance.FormattedPrice);
+            Assert.Equal(Uri.UriSchemeHttps, new Uri(new AWSMechanicalTurkRequester().Url).Scheme);
         }
 
         [Fact]

@@ -94,7 +94,7 @@ namespace Amazon.WebServices.MechanicalTurk.Domain {
         private System.Threading.SendOrPostCallback HelpOperationCompleted;
         
         public AWSMechanicalTurkRequester() {
-            this.Url = "http://mechanicalturk.amazonaws.com/?Service=AWSMechanicalTurkRequester";
+            this.Url = "https://mechanicalturk.amazonaws.com/?Service=AWSMechanicalTurkRequester";
         }
         
         public event CreateHITCompletedEventHandler CreateHITCompleted;
